@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnAttachmentEventHandler(object sender, _DLcaObjectServerEvents_OnAttachmentEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+    public delegate void _DLcaObjectServerEvents_OnIncomingSessionEventEventHandler(object sender, _DLcaObjectServerEvents_OnIncomingSessionEventEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnLonMarkObjectStatusChangeEventEventHandler(object sender, _DLcaObjectServerEvents_OnLonMarkObjectStatusChangeEventEvent e);
+}

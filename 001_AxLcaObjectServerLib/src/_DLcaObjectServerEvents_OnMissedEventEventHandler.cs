@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnMissedEventEventHandler(object sender, _DLcaObjectServerEvents_OnMissedEventEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnMsgMonitorPointErrorEventEventHandler(object sender, _DLcaObjectServerEvents_OnMsgMonitorPointErrorEventEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnMsgMonitorPointEventEventHandler(object sender, _DLcaObjectServerEvents_OnMsgMonitorPointEventEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnMsgMonitorPointUpdateEventEventHandler(object sender, _DLcaObjectServerEvents_OnMsgMonitorPointUpdateEventEvent e);
+}

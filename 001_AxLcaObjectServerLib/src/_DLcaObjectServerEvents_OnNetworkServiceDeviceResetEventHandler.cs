@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnNetworkServiceDeviceResetEventHandler(object sender, _DLcaObjectServerEvents_OnNetworkServiceDeviceResetEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnNetworkServiceDeviceResetNewEventHandler(object sender, _DLcaObjectServerEvents_OnNetworkServiceDeviceResetNewEvent e);
+}

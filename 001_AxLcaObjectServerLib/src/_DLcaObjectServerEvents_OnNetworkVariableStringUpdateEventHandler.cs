@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnNetworkVariableStringUpdateEventHandler(object sender, _DLcaObjectServerEvents_OnNetworkVariableStringUpdateEvent e);
+}

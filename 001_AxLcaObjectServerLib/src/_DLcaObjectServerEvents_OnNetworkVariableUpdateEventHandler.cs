@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnNetworkVariableUpdateEventHandler(object sender, _DLcaObjectServerEvents_OnNetworkVariableUpdateEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnNodeConnChangeEventEventHandler(object sender, _DLcaObjectServerEvents_OnNodeConnChangeEventEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnNodeIntfChangeEventEventHandler(object sender, _DLcaObjectServerEvents_OnNodeIntfChangeEventEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnNodeUpdatedEventEventHandler(object sender, _DLcaObjectServerEvents_OnNodeUpdatedEventEvent e);
+}

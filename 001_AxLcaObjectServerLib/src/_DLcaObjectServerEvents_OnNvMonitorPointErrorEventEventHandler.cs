@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnNvMonitorPointErrorEventEventHandler(object sender, _DLcaObjectServerEvents_OnNvMonitorPointErrorEventEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnNvMonitorPointEventEventHandler(object sender, _DLcaObjectServerEvents_OnNvMonitorPointEventEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnNvMonitorPointUpdateEventEventHandler(object sender, _DLcaObjectServerEvents_OnNvMonitorPointUpdateEventEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnSessionChangeEventEventHandler(object sender, _DLcaObjectServerEvents_OnSessionChangeEventEvent e);
+}

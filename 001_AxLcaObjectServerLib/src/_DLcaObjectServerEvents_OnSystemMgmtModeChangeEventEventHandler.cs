@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnSystemMgmtModeChangeEventEventHandler(object sender, _DLcaObjectServerEvents_OnSystemMgmtModeChangeEventEvent e);
+}

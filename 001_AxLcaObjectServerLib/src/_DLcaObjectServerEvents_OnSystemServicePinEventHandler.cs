@@ -1,0 +1,4 @@
+namespace AxLcaObjectServerLib
+{
+	public delegate void _DLcaObjectServerEvents_OnSystemServicePinEventHandler(object sender, _DLcaObjectServerEvents_OnSystemServicePinEvent e);
+}
