@@ -74,6 +74,21 @@ namespace ConfigureBACnetProxy {
             }
         }
 
+        void cbxDatabaseName_SelectedIndexChanged(object sender, EventArgs e) {
+            var networks = (LcaNetworks)axLcaObjectServer1.Networks;
+            network = networks[cbxDatabaseName.Text];
+            network.Open();
+            var channels = network.Channels;
+            cbxChannels.Items.Clear();
+            for (var i = 1; i <= channels.Count; ++i)
+                cbxChannels.Items.Add(channels[i].Name);
+            cbxChannels.Enabled = true;
+            if (loadingSettings) {
+                cbxChannels.SelectedIndex = cbxChannels.Items.IndexOf(Properties.Settings.Default.LastChannel);
+                loadingSettings = false;
+            }
+        }
+
         void btnStart_Click(object sender, EventArgs e) {
             processLocalControl = chkLocalControl.Checked;
             processLampDetails = chkLampDetails.Checked;
@@ -722,11 +737,5 @@ namespace ConfigureBACnetProxy {
             if (!enable)
                 chk.Checked = false;
         }
-    }
-    public class PointDesc {
-        public string Name;
-        public bool IsNvo;
-        public string DeviceName;
-        public string FuncBlock;
     }
 }

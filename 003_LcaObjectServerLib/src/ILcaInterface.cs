@@ -10,6 +10,9 @@ namespace LcaObjectServerLib
 	[ComImport, Guid("57A93420-2EEC-11CF-B5F7-101015C10000"), TypeLibType(4176), DefaultMember("_Name")]
 	public interface ILcaInterface
 	{
+		[DispId(2)]
+		object LonMarkObjects { get; }
+
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(11)]
 		void UploadConfigProperties([In] short Options);
 		

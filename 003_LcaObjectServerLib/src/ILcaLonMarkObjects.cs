@@ -10,9 +10,10 @@ namespace LcaObjectServerLib
 	[ComImport, TypeLibType(4176), Guid("BCA0AFC4-C9D8-11CF-B5FE-101015C10000")]
 	public interface ILcaLonMarkObjects : IEnumerable
 	{
-		[return: MarshalAs(UnmanagedType.IDispatch)]
-		[SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)]
-		object get__Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+		[DispId(1)]
+		int Count { get; }
+
+		object this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { get; }
 		
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]

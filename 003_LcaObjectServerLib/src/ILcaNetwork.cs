@@ -7,6 +7,11 @@ namespace LcaObjectServerLib
     [ComImport, Guid("7A5B650B-030A-11CF-9AE0-0020AFD34749"), TypeLibType((short)4176), DefaultMember("_Name")]
     public interface ILcaNetwork
     {
+        [DispId(2)]
+        string Name { get; }
+        [DispId(3)]
+        LcaChannels Channels { get; }
+
         [DispId(15)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Close();

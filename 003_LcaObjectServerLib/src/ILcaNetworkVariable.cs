@@ -7,6 +7,25 @@ namespace LcaObjectServerLib
     [ComImport, Guid("C6375480-2F14-11CF-B5F7-101015C10000"), DefaultMember("_Name"), TypeLibType((short)4176)]
     public interface ILcaNetworkVariable
     {
+        [DispId(2)]
+        string Name { get; }
+        [DispId(3)]
+        string ProgrammaticName { get; }
+        [DispId(4)]
+        object AppDevice { get; }
+        [DispId(5)]
+        string AppDeviceName { get; }
+        [DispId(6)]
+        int Direction { get; }
+        [DispId(7)]
+        int LonMarkObjectNumber { get; }
+        [DispId(8)]
+        LcaTypeSpec TypeSpec { get; }
+        [DispId(9)]
+        object NVHubs { get; }
+        [DispId(10)]
+        object NVTargets { get; }
+
         [DispId(51)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void AddTarget([In, MarshalAs(UnmanagedType.IDispatch)] object TargetNV);

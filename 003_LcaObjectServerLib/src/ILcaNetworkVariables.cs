@@ -7,10 +7,11 @@ namespace LcaObjectServerLib
     [ComImport, TypeLibType((short)4176), Guid("C6375482-2F14-11CF-B5F7-101015C10000")]
     public interface ILcaNetworkVariables : IEnumerable
     {
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.IDispatch)]
+        [DispId(1)]
+        int Count { get; }
+
         [DispId(0)]
-        object get__Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+        object this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { get; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.IDispatch)]

@@ -8,6 +8,9 @@ namespace LcaObjectServerLib
     [ComImport, Guid("98B7E7A0-032B-11CF-9AE0-0020AFD34749"), TypeLibType((short)4176)]
     public interface ILcaNetworks : IEnumerable
     {
+        [DispId(1)]
+        int Count { get; }
+
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Remove([In, MarshalAs(UnmanagedType.Struct)] object Index);
@@ -18,9 +21,7 @@ namespace LcaObjectServerLib
         object Add([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr)] string DatabasePath, [In] bool CreateDatabase);
 
         [DispId(0)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.IDispatch)]
-        object get__Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+        LcaNetwork this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { get; }
 
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -38,6 +38,13 @@ namespace LcaObjectServerLib
 	[ComSourceInterfaces("LcaObjectServerLib._DLcaObjectServerEvents\0\0")]
 	public class LcaObjectServerClass : _DLcaObjectServer, LcaObjectServer, _DLcaObjectServerEvents_Event, IThreadView
 	{
+		[DispId(1)]
+		public virtual extern object Networks { get; }
+		[DispId(2)]
+		public virtual extern bool RemoteFlag { get; set; }
+		[DispId(3)]
+		public virtual extern bool SingleUserMode { get; set; }
+
 		[DispId(12)]
 		public extern virtual void Close();
 

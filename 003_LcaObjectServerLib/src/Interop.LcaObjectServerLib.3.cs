@@ -129,6 +129,9 @@ namespace LcaObjectServerLib
     [ComImport, Guid("D962F552-A9C1-44BE-914A-4876299DF9D9"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None)]
     public class LcaTypeSpecClass : ILcaTypeSpec, LcaTypeSpec
     {
+        [DispId(2)]
+        public virtual extern string TypeName { get; }
+
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)]
         public virtual extern void Lookup();
     }
@@ -186,6 +189,13 @@ namespace LcaObjectServerLib
     [ComImport, Guid("104B7F01-06EE-11CF-9AE0-0020AFD34749"), TypeLibType((short) 0x1050)]
     public interface _DLcaObjectServer
     {
+        [DispId(1)]
+        object Networks { get; }
+        [DispId(2)]
+        bool RemoteFlag { get; set; }
+        [DispId(3)]
+        bool SingleUserMode { get; set; }
+
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12)]
         void Close();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(13)]

@@ -46,6 +46,9 @@ namespace LcaObjectServerLib
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), DefaultMember("_Name"), Guid("57A93421-2EEC-11CF-B5F7-101015C10000"), ClassInterface(ClassInterfaceType.None)]
     public class LcaInterfaceClass : ILcaInterface, LcaInterface
     {
+        [DispId(2)]
+        public virtual extern object LonMarkObjects { get; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
         public extern virtual void UploadConfigProperties([In] short Options);
@@ -126,6 +129,15 @@ namespace LcaObjectServerLib
     [ComImport, Guid("BCA0AFC1-C9D8-11CF-B5FE-101015C10000"), DefaultMember("_Name"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class LcaLonMarkObjectClass : ILcaLonMarkObject, LcaLonMarkObject
     {
+        [DispId(2)]
+        public virtual extern string Name { get; }
+        [DispId(3)]
+        public virtual extern int TypeIndex { get; }
+        [DispId(4)]
+        public virtual extern object NetworkVariables { get; }
+        [DispId(5)]
+        public virtual extern object ConfigProperties { get; }
+
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x19)]
         public extern virtual void AssignNetworkVariable([In, MarshalAs(UnmanagedType.IDispatch)] object nv, [In] int MemberNumber, [In] bool isManufacturerAssigned);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -139,9 +151,10 @@ namespace LcaObjectServerLib
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("BCA0AFC5-C9D8-11CF-B5FE-101015C10000"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class LcaLonMarkObjectsClass : ILcaLonMarkObjects, LcaLonMarkObjects, IEnumerable
     {
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0)]
-        [return: MarshalAs(UnmanagedType.IDispatch)]
-        public extern virtual object get__Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+        [DispId(1)]
+        public virtual extern int Count { get; }
+
+        public virtual extern object this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         [DispId(5)]

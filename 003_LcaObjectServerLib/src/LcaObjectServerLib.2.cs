@@ -11,6 +11,9 @@ namespace LcaObjectServerLib
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ILcaTypeSpec
     {
+        [DispId(2)]
+        string TypeName { get; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(9)]
         void Lookup();
@@ -133,6 +136,13 @@ namespace LcaObjectServerLib
     [DefaultMember("_Name")]
     public class LcaAppDeviceClass : ILcaAppDevice, LcaAppDevice
     {
+        [DispId(2)]
+        public virtual extern string Name { get; }
+        [DispId(3)]
+        public virtual extern LcaInterface Interface { get; }
+        [DispId(4)]
+        public virtual extern string ProgramId { get; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(28)]
         public virtual extern void Commission();
@@ -225,6 +235,9 @@ namespace LcaObjectServerLib
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class LcaAppDevicesClass : ILcaAppDevices, LcaAppDevices, IEnumerable
     {
+        [DispId(1)]
+        public virtual extern int Count { get; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
         public virtual extern void Remove([In, MarshalAs(UnmanagedType.Struct)] object Index);
@@ -243,11 +256,8 @@ namespace LcaObjectServerLib
         [DispId(9)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object ItemByNeuronId([In, MarshalAs(UnmanagedType.BStr)] string szNeuronId);
-        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0)]
-        [return: MarshalAs(UnmanagedType.IDispatch)]
-        [SpecialName]
-        public virtual extern object get__Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+        public virtual extern object this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [TypeLibFunc((short)1)]
@@ -307,6 +317,9 @@ namespace LcaObjectServerLib
     [ComImport]
     public class LcaChannelsClass : ILcaChannels, LcaChannels, IEnumerable
     {
+        [DispId(1)]
+        public virtual extern int Count { get; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -318,11 +331,8 @@ namespace LcaObjectServerLib
         [DispId(11)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object ItemByHandle([In] int Handle);
-        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0)]
-        [return: MarshalAs(UnmanagedType.IDispatch)]
-        [SpecialName]
-        public virtual extern object get__Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+        public virtual extern LcaChannel this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc((short)1)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

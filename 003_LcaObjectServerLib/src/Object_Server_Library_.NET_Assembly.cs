@@ -203,6 +203,13 @@ namespace LcaObjectServerLib
 	[ComImport, TypeLibType((short)0x1050), Guid("858097EA-2365-11CF-9AE0-0020AFD34749"), DefaultMember("_Name")]
 	public interface ILcaAppDevice
 	{
+		[DispId(2)]
+		string Name { get; }
+		[DispId(3)]
+		LcaInterface Interface { get; }
+		[DispId(4)]
+		string ProgramId { get; }
+
 		[DispId(28)]
 		void Commission();
 		[DispId(29)]
@@ -261,6 +268,9 @@ namespace LcaObjectServerLib
 	[ComImport, TypeLibType((short)0x1050), Guid("858097E7-2365-11CF-9AE0-0020AFD34749")]
 	public interface ILcaAppDevices : System.Collections.IEnumerable
 	{
+		[DispId(1)]
+		int Count { get; }
+
 		[DispId(4)]
 		void Remove([In, MarshalAs(UnmanagedType.Struct)] System.Object Index);
 		[DispId(5)]
@@ -275,8 +285,7 @@ namespace LcaObjectServerLib
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		System.Object ItemByNeuronId([In, MarshalAs(UnmanagedType.BStr)] System.String szNeuronId);
 		[DispId(0)]
-		[return: MarshalAs(UnmanagedType.IDispatch)]
-		System.Object get__Item([In, MarshalAs(UnmanagedType.Struct)] System.Object Index);
+		System.Object this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { get; }
 		[DispId(-4), TypeLibFunc((short)1)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		System.Collections.IEnumerator GetEnumerator();
