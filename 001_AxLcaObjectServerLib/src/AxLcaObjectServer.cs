@@ -110,10 +110,9 @@ namespace AxLcaObjectServerLib
         protected override void CreateHandle() {
             try { base.CreateHandle(); }
             catch (NotSupportedException) {
-                // No ActiveX hosting on this platform (no COM): create the object by its ProgId and attach it as the control would.
-                if (ocx != null) return;
-                ocx = (_DLcaObjectServer)Interaction.CreateObject(ProgId);
-                CreateSink();
+                // No ActiveX hosting on this platform (no COM): create the object by its ProgId; no connection point carries its events.
+                if (ocx == null)
+                    ocx = (_DLcaObjectServer)Interaction.CreateObject(ProgId);
             }
         }
 

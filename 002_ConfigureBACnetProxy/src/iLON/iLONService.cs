@@ -141,9 +141,6 @@ namespace ConfigureBACnetProxy.iLON
     public partial class Item {
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string UCPTname { get; set; }
-        /// <remarks>The item's own settings, which the program hands on from the head end to the gateway as they are.</remarks>
-        [System.Xml.Serialization.XmlAnyElementAttribute(Order=1)]
-        public System.Xml.XmlElement[] Any { get; set; }
     }
 
     /// <remarks/>
