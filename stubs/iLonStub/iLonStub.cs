@@ -96,6 +96,7 @@ namespace iLonStub
         public static HttpListener Serve(int port, ItemStore store) {
             var listener = new HttpListener();
             listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+            listener.Prefixes.Add($"http://localhost:{port}/");
             listener.Start();
             new Thread(() => {
                 while (listener.IsListening) {
