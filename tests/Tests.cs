@@ -24,6 +24,8 @@ static class Tests
     static int Main() {
         work = Path.Combine(Path.GetTempPath(), "cbp-tests-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(work);
+        // The worker's completion, which closes the form's clients, is not run here.
+        ServicePointManager.DefaultConnectionLimit = 100;
         var tests = typeof(Tests).GetMethods(BindingFlags.Static | BindingFlags.NonPublic).Where(m => m.Name.StartsWith("Test")).ToList();
         int passed = 0, failed = 0;
         foreach (var test in tests) {
@@ -110,6 +112,7 @@ static class Tests
             var cli = new ConfigureBACnetProxy.iLON.iLON100portTypeClient("iLON100httpPort", $"http://127.0.0.1:{gatewayPort}/WSDL/iLON100.wsdl");
             var props = new ConfigureBACnetProxy.iLON.messageProperties();
             var ret = cli.Get(ref props, new ConfigureBACnetProxy.iLON.Item_Coll { Item = new[] { new ConfigureBACnetProxy.iLON.Item { UCPTname = name } } });
+            cli.Close();
             return ret.UCPTfaultCount == 0;
         }
 
@@ -117,6 +120,7 @@ static class Tests
             var cli = new ConfigureBACnetProxy.iLON.iLON100portTypeClient("iLON100httpPort", $"http://127.0.0.1:{gatewayPort}/WSDL/iLON100.wsdl");
             var props = new ConfigureBACnetProxy.iLON.messageProperties();
             var ret = cli.Get(ref props, new ConfigureBACnetProxy.iLON.Item_Coll { Item = new[] { new ConfigureBACnetProxy.iLON.Item { UCPTname = "Net/LON/iLON App/Data Logger[1]" } } });
+            cli.Close();
             return (ConfigureBACnetProxy.iLON.UFPTdataLogger_Cfg)ret.Item.Single();
         }
     }
@@ -155,5 +159,86 @@ static class Tests
         var networks = (LcaNetworks)run.Field<AxLcaObjectServerLib.AxLcaObjectServer>("axLcaObjectServer1").Networks;
         var occupancy = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaAppDevice)networks["Office"].Channels["Floor 1"].AppDevices["OCC1"]).Interface.LonMarkObjects)["Occupancy"];
         Assert((string)((LcaConfigProperty)((LcaConfigProperties)occupancy.ConfigProperties)["SCPTdebounce"]).Value == "120", "SCPTdebounce set to 120");
+    }
+
+    static string Folder(string fileName, string content) {
+        var dir = Path.Combine(work, Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        File.WriteAllText(Path.Combine(dir, fileName), content);
+        return dir;
+    }
+
+    static void TestLocalControlPointsFolderAndItsErrors() {
+        var run = new Run();
+        run.Check("chkLocalControl", true);
+        run.Text("txtControlPointsDir", Folder("points.csv", "Name,Description,PointType,Point\nA,B,AI,LC1.Lamp1.nvoLampValueFb\nC,D,AO,*NO OUTPUT*\n"));
+        run.Start();
+        Assert(run.HasItem("Office/Floor 1/LC1/Lamp1/nvoLampValueFb"), "the configured point on the gateway");
+        Assert(run.CsvLines.Single().Contains(",ANALOG_INPUT,") && run.CsvLines.Single().EndsWith(",Read"), "an input point read from BACnet");
+
+        run.Text("txtControlPointsDir", Folder("points.csv", "Name,Description,Type,Point\n"));
+        Throws(() => run.Call("btnStart_Click", null, EventArgs.Empty), "Invalid heading for PointType (Column 3)");
+        run.Text("txtControlPointsDir", Folder("points.csv", "Name,Description,PointType,Point\nA,B,AI,LC1.nvoLampValueFb\n"));
+        Throws(() => run.Call("btnStart_Click", null, EventArgs.Empty), "Invalid point name [LC1.nvoLampValueFb] at line 1");
+    }
+
+    static void TestLampDetailsGiveZmcControlBitPoints() {
+        XNamespace ns = "http://tempuri.org/DataSetEntities.xsd";
+        // The lamp store's folder as it resolves here under Mono: listed as one folder named by the whole path,
+        // and each file in it opened with the backslashes read as separators.
+        var dir = Path.Combine(@"C:\ZALVANIX\Resources\Server\", "Office");
+        Directory.CreateDirectory(dir);
+        Directory.CreateDirectory(dir.Replace('\\', '/'));
+        new XDocument(new XElement(ns + "DataSetEntities",
+            new[] { "Lamp1", "Lamp2" }.Select((fb, i) => new XElement(ns + "dtInsert",
+                new XElement(ns + "layer", "LIGHTS"), new XElement(ns + "ModName", "LC1"),
+                new XElement(ns + "FuncName", fb), new XElement(ns + "att1", "SA_" + (i + 1)))))).Save(Path.Combine(dir.Replace('\\', '/'), "graphics.xml"));
+        var listed = Path.Combine(work, "graphics.xml");
+        File.WriteAllText(listed, "");
+        if (!File.Exists(Path.Combine(dir, "graphics.xml"))) File.Move(listed, Path.Combine(dir, "graphics.xml"));
+        var run = new Run();
+        run.Check("chkLampDetails", true);
+        run.Start();
+        Assert(run.HasItem("Office/Floor 1/LC1/ZMCControl/nvoLampStatus") && run.HasItem("Office/Floor 1/LC1/ZMCControl/nvoBallstFailure"), "the status NVs on the gateway");
+        Assert(run.CsvLines.Length == 6, "one BACnet line a lamp bit");
+        Assert(run.CsvLines.Any(l => l.Contains("/nvoLampStatus,SNVT_state,bit0,BINARY_INPUT,") && l.Contains(",LC1.Lamp1.OnOff,")), "lamp 1 status is bit 0");
+        Assert(run.CsvLines.Any(l => l.Contains("/nvoBallstFailure,SNVT_state,bit1,") && l.Contains(",LC1.Lamp2.DriverFailure,")), "lamp 2 driver failure is bit 1");
+    }
+
+    static void TestPointsFromCsvOnly() {
+        var run = new Run();
+        File.AppendAllText(run.Csv, "Office/Floor 1/LC1/Lamp1/nvoLampValueFb,SNVT_switch,value,ANALOG_INPUT,7,x,NO_UNITS,x,Server,0,0,Read\n");
+        run.Check("chkOccupancy", true);
+        run.Check("chkAddPointsFromCSV", true);
+        Assert(!run.Field<CheckBox>("chkOccupancy").Checked && !run.Field<CheckBox>("chkOccupancy").Enabled && !run.Field<CheckBox>("chkLampDetails").Enabled, "the other options disabled");
+        run.Start();
+        Assert(run.HasItem("Office/Floor 1/LC1/Lamp1/nvoLampValueFb") && !run.HasItem("Office/Floor 1/LC1/Lamp2/nvoLampValueFb"), "only the point the CSV names");
+        Assert(run.CsvLines.Length == 1, "the CSV left as it was");
+    }
+
+    static void TestBacnetCsvColumnsAndInstances() {
+        var run = new Run();
+        run.Check("chkOccupancy", true);
+        File.AppendAllText(run.Csv, "Office/Floor 1/SW2/Switch/nvoSwitch,SNVT_switch,value,ANALOG_INPUT,41,x,NO_UNITS,x,Server,0,0,Read\n");
+        run.Start();
+        Assert(run.CsvLines.Length == 2 && run.CsvLines[1].Contains(",42,"), "new lines continue after the highest instance");
+
+        run = new Run();
+        File.WriteAllText(run.Csv, "SmartServer Name,Type\n");
+        Throws(() => run.Call("btnStart_Click", null, EventArgs.Empty), "Required field 'BACnet Instance' missing");
+    }
+
+    static void TestIndexedNvCountsAsPresent() {
+        var run = new Run();
+        typeof(Form1).GetField("bacnetPoints", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(run.Form, new HashSet<string> { "Office/Floor 1/LC1/Lamp1/nviLampValue" });
+        Assert((bool)run.Call("bacnetPointContains", "Office", "Floor 1", "LC1", "Lamp1", "nviLampValue[2]"), "name[n] found under its name");
+        Assert(!(bool)run.Call("bacnetPointContains", "Office", "Floor 1", "LC1", "Lamp2", "nviLampValue[2]"), "another FB's not");
+    }
+
+    static void TestUnknownLogger() {
+        var run = new Run();
+        run.Check("chkOccupancy", true);
+        run.Text("txtLogger", "9");
+        Throws(run.Start, "Could not locate logger: 9");
     }
 }
