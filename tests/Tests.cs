@@ -24,7 +24,7 @@ static class Tests
     static int Main() {
         work = Path.Combine(Path.GetTempPath(), "cbp-tests-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(work);
-        // The worker's completion, which closes the form's clients, is not run here.
+        // The worker's completion, which closes the form's clients and shows a message box, is not run here.
         ServicePointManager.DefaultConnectionLimit = 100;
         var tests = typeof(Tests).GetMethods(BindingFlags.Static | BindingFlags.NonPublic).Where(m => m.Name.StartsWith("Test")).ToList();
         int passed = 0, failed = 0;
@@ -89,40 +89,44 @@ static class Tests
         public void Text(string control, string text) => Field<Control>(control).Text = text;
         public void Check(string control, bool value) => Field<CheckBox>(control).Checked = value;
 
-        // Start, with the worker's job run to its end on the worker's thread.
+        DoWorkEventHandler job;
+
+        // Start, with the worker's job run to its end on the worker's thread, and the worker then free again.
         public void Start() {
             var worker = Field<BackgroundWorker>("backgroundWorker");
             var formHandler = (DoWorkEventHandler)Delegate.CreateDelegate(typeof(DoWorkEventHandler), Form, "backgroundWorker_DoWork");
+            worker.RunWorkerCompleted -= (RunWorkerCompletedEventHandler)Delegate.CreateDelegate(typeof(RunWorkerCompletedEventHandler), Form, "backgroundWorker_RunWorkerCompleted");
             Exception error = null;
             var done = new ManualResetEventSlim();
             worker.DoWork -= formHandler;
-            worker.DoWork += (s, e) => {
+            worker.DoWork -= job;
+            worker.DoWork += job = (s, e) => {
                 try { formHandler(s, e); }
                 catch (Exception x) { error = x; }
                 finally { done.Set(); }
             };
             Call("btnStart_Click", null, EventArgs.Empty);
             if (!done.Wait(60000)) throw new TimeoutException("The worker did not end");
+            while (worker.IsBusy) Application.DoEvents();
             if (error != null) throw new Exception(error.Message, error);
         }
 
         public string[] CsvLines => File.ReadAllLines(Csv).Skip(1).ToArray();
 
-        public bool HasItem(string name) {
-            var cli = new ConfigureBACnetProxy.iLON.iLON100portTypeClient("iLON100httpPort", $"http://127.0.0.1:{gatewayPort}/WSDL/iLON100.wsdl");
-            var props = new ConfigureBACnetProxy.iLON.messageProperties();
-            var ret = cli.Get(ref props, new ConfigureBACnetProxy.iLON.Item_Coll { Item = new[] { new ConfigureBACnetProxy.iLON.Item { UCPTname = name } } });
-            cli.Close();
-            return ret.UCPTfaultCount == 0;
-        }
+        // A call to the gateway stand-in, made off the form's thread as the worker makes its calls.
+        public T Gateway<T>(Func<ConfigureBACnetProxy.iLON.iLON100portTypeClient, ConfigureBACnetProxy.iLON.messageProperties, T> call) =>
+            System.Threading.Tasks.Task.Run(() => {
+                var cli = new ConfigureBACnetProxy.iLON.iLON100portTypeClient("iLON100httpPort", $"http://127.0.0.1:{gatewayPort}/WSDL/iLON100.wsdl");
+                var ret = call(cli, new ConfigureBACnetProxy.iLON.messageProperties());
+                cli.Close();
+                return ret;
+            }).Result;
 
-        public ConfigureBACnetProxy.iLON.UFPTdataLogger_Cfg Logger() {
-            var cli = new ConfigureBACnetProxy.iLON.iLON100portTypeClient("iLON100httpPort", $"http://127.0.0.1:{gatewayPort}/WSDL/iLON100.wsdl");
-            var props = new ConfigureBACnetProxy.iLON.messageProperties();
-            var ret = cli.Get(ref props, new ConfigureBACnetProxy.iLON.Item_Coll { Item = new[] { new ConfigureBACnetProxy.iLON.Item { UCPTname = "Net/LON/iLON App/Data Logger[1]" } } });
-            cli.Close();
-            return (ConfigureBACnetProxy.iLON.UFPTdataLogger_Cfg)ret.Item.Single();
-        }
+        public bool HasItem(string name) =>
+            Gateway((cli, props) => cli.Get(ref props, new ConfigureBACnetProxy.iLON.Item_Coll { Item = new[] { new ConfigureBACnetProxy.iLON.Item { UCPTname = name } } })).UCPTfaultCount == 0;
+
+        public ConfigureBACnetProxy.iLON.UFPTdataLogger_Cfg Logger() =>
+            (ConfigureBACnetProxy.iLON.UFPTdataLogger_Cfg)Gateway((cli, props) => cli.Get(ref props, new ConfigureBACnetProxy.iLON.Item_Coll { Item = new[] { new ConfigureBACnetProxy.iLON.Item { UCPTname = "Net/LON/iLON App/Data Logger[1]" } } })).Item.Single();
     }
 
     static void Assert(bool condition, string what) {
@@ -150,6 +154,10 @@ static class Tests
         var run = new Run();
         run.Check("chkOccupancy", true);
         run.Text("txtLogger", "1");
+        // A logger that holds no points yet.
+        var logger = run.Logger();
+        logger.DataPoint = null;
+        run.Gateway((cli, props) => cli.Set(ref props, new ConfigureBACnetProxy.iLON.Item_CfgColl { Item = new[] { logger } }));
         run.Start();
         const string point = "Office/Floor 1/OCC1/Occupancy/nvoOccup";
         Assert(run.HasItem("Office/Floor 1/OCC1") && run.HasItem("Office/Floor 1/OCC1/Occupancy") && run.HasItem(point), "device, FB and point on the gateway");
@@ -233,6 +241,20 @@ static class Tests
         typeof(Form1).GetField("bacnetPoints", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(run.Form, new HashSet<string> { "Office/Floor 1/LC1/Lamp1/nviLampValue" });
         Assert((bool)run.Call("bacnetPointContains", "Office", "Floor 1", "LC1", "Lamp1", "nviLampValue[2]"), "name[n] found under its name");
         Assert(!(bool)run.Call("bacnetPointContains", "Office", "Floor 1", "LC1", "Lamp2", "nviLampValue[2]"), "another FB's not");
+    }
+
+    static void TestSecondRunWithoutGatewayKeepsLoggerAndClientsOfTheFirst() {
+        var run = new Run();
+        run.Check("chkOccupancy", true);
+        run.Text("txtLogger", "1");
+        run.Start();
+        // What the worker's completion does: it closes both clients.
+        run.Field<ConfigureBACnetProxy.iLON.iLON100portTypeClient>("HpcCli").Close();
+        run.Field<ConfigureBACnetProxy.iLON.iLON100portTypeClient>("SvrCli").Close();
+        run.Text("txtSvrIP", "");
+        File.WriteAllText(run.Csv, Header + Environment.NewLine);
+        run.Start();
+        Assert(run.CsvLines.Length == 1 && run.CsvLines[0].StartsWith("Office/Floor 1/OCC1/Occupancy/nvoOccup,"), "the BACnet line without the gateway");
     }
 
     static void TestUnknownLogger() {

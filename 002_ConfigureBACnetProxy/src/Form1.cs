@@ -104,6 +104,9 @@ namespace ConfigureBACnetProxy {
             eesPort = int.Parse(txtEESPort.Text);
             logger = txtLogger.Text;
             databaseName = cbxDatabaseName.Text;
+            HpcCli?.Abort();
+            SvrCli?.Abort();
+            HpcCli = SvrCli = null;
             if (!string.IsNullOrWhiteSpace(txtSvrIP.Text)) {
                 HpcCli = new iLON.iLON100portTypeClient("iLON100httpPort", $"http://localhost:{eesPort}/LnsProxy/LnsProxyService");
                 SvrCli = new iLON.iLON100portTypeClient("iLON100httpPort", $"http://{txtSvrIP.Text}/WSDL/iLON100.wsdl");
@@ -240,7 +243,8 @@ namespace ConfigureBACnetProxy {
 
             devices = channel.AppDevices;
 
-            if (!string.IsNullOrEmpty(logger)) {
+            loggedPoints = null;
+            if (!string.IsNullOrEmpty(logger) && SvrCli != null) {
                 logger = validateAndGetFullLoggerName(SvrCli, logger);
                 loggedPoints = new List<string>();
             }
@@ -435,6 +439,7 @@ namespace ConfigureBACnetProxy {
             if (readCol.fault != null)
                 throw new Exception("A fault occured collecting the logger configuration: " + readCol.fault.faultstring);
             var currentConfig = (UFPTdataLogger_Cfg)readCol.Item.Single();
+            currentConfig.DataPoint = currentConfig.DataPoint ?? new Item[0];
 
             //only add what is not already present
             var toAdd = nvs
@@ -508,7 +513,7 @@ namespace ConfigureBACnetProxy {
 
 
         string quote(string s)
-            => s.Contains('"')
+            => s.Contains('"') || s.Contains(',')
                 ? '"' + s.Replace("\"", "\"\"") + '"'
                 : s;
 
@@ -711,7 +716,7 @@ namespace ConfigureBACnetProxy {
             }
 
             string quote(string s)
-                => s.Contains('"')
+                => s.Contains('"') || s.Contains(',')
                     ? '"' + s.Replace("\"", "\"\"") + '"'
                     : s;
 
