@@ -243,7 +243,7 @@ static class Tests
         Assert(!(bool)run.Call("bacnetPointContains", "Office", "Floor 1", "LC1", "Lamp2", "nviLampValue[2]"), "another FB's not");
     }
 
-    static void TestSecondRunWithoutGatewayKeepsLoggerAndClientsOfTheFirst() {
+    static void TestSecondRunWithoutGatewayDropsTheFirstRunsClientsAndLogger() {
         var run = new Run();
         run.Check("chkOccupancy", true);
         run.Text("txtLogger", "1");
