@@ -257,8 +257,7 @@ namespace ConfigureBACnetProxy {
                 var lonmarkObjects = (LcaLonMarkObjects)dev.Interface.LonMarkObjects;
                 var smartServerName = dev.Name;
                 for (var j = 1; j <= lonmarkObjects.Count; ++j) {
-                    var lonmarkObject = (LcaLonMarkObject)(lonmarkObjects[j]);
-                    var name = lonmarkObject.Name;
+                    var lonmarkObject = (LcaLonMarkObject)lonmarkObjects[j];
                     if (processOccupancy)
                         exportOccupancyIfBound(progress, lonmarkObject);
                     if (processLocalControl && configuredPoints != null)
@@ -353,8 +352,7 @@ namespace ConfigureBACnetProxy {
                 return exists;
 
             var device = (LcaAppDevice)devices[deviceName];
-            var interface_ = (LcaInterface)device.Interface;
-            var lonmarkObjects = (LcaLonMarkObjects)interface_.LonMarkObjects;
+            var lonmarkObjects = (LcaLonMarkObjects)device.Interface.LonMarkObjects;
             exists = false;
             for (var i = 1; i <= lonmarkObjects.Count; ++i) {
                 var lonmarkObject = (LcaLonMarkObject)lonmarkObjects[i];
@@ -535,7 +533,7 @@ namespace ConfigureBACnetProxy {
                 var getHpcDevice = getDeviceInfo(HpcCli, sNetwork, sChannel, sDevice);
                 if (getHpcDevice.UCPTfaultCount > 0)
                     throw new Exception("Unexpected failure from call to head end");
-                var setSvrDevice = setLonCfg(SvrCli, getHpcDevice);
+                setLonCfg(SvrCli, getHpcDevice);
             }
             if (!fbExistsOnSmartServer(sNetwork, sChannel, sDevice, sFb)) { 
                 //fb
@@ -546,7 +544,7 @@ namespace ConfigureBACnetProxy {
                 //Many snvts have datapoints for all fields, these blow up the number of points so we filter to allow
                 //only those that exist on the SmartServer configuration, i.e. the fields listed in the snvt definition.
                 hpcFb.DataPoint = hpcFb.DataPoint.Where(d => nameMatches(d.UCPTname, sNv)).ToArray();
-                var setSvrFb = setLonCfg(SvrCli, getHpcFb);
+                setLonCfg(SvrCli, getHpcFb);
             }
             //nv - but see if indexed nv is really using a property index...
             var getHpcDp = getDpInfo(HpcCli, sNetwork, sChannel, sDevice, sFb, ref sNv);
@@ -555,7 +553,7 @@ namespace ConfigureBACnetProxy {
 
             var hpcDp = (LON_Dp_Cfg)getHpcDp.Item[0];
             hpcDp.UCPTpollRate = 110;
-            var setSvrDp = setLonCfg(SvrCli, getHpcDp);
+            setLonCfg(SvrCli, getHpcDp);
         }
 
         private bool nameMatches(string uCPTname, string sNv) {
@@ -563,32 +561,25 @@ namespace ConfigureBACnetProxy {
         }
 
         private bool deviceExistsOnSmartServer(string sNetwork, string sChannel, string sDevice) {
-            var getHpcDevice = getDeviceInfo(SvrCli, sNetwork, sChannel, sDevice);
-            return getHpcDevice.UCPTfaultCount == 0;
+            return getDeviceInfo(SvrCli, sNetwork, sChannel, sDevice).UCPTfaultCount == 0;
         }
 
         private bool fbExistsOnSmartServer(string sNetwork, string sChannel, string sDevice, string sFb) {
-            var getHpcFb = getFbInfo(SvrCli, sNetwork, sChannel, sDevice, sFb);
-            return getHpcFb.UCPTfaultCount == 0;
+            return getFbInfo(SvrCli, sNetwork, sChannel, sDevice, sFb).UCPTfaultCount == 0;
         }
 
         private bool nvExistsOnSmartServer(string sNetwork, string sChannel, string sDevice, string sFb, ref string sNv) {
-            var getHpcDp = getDpInfo(SvrCli, sNetwork, sChannel, sDevice, sFb, ref sNv);
-            return getHpcDp.UCPTfaultCount == 0;
+            return getDpInfo(SvrCli, sNetwork, sChannel, sDevice, sFb, ref sNv).UCPTfaultCount == 0;
         }
 
         private string getFbName(LcaNetworkVariable nv) {
-            var fb = getFb(nv);
-            return fb.Name;
+            return getFb(nv).Name;
         }
 
         static LcaLonMarkObject getFb(LcaNetworkVariable nv) {
             var appDevice = (LcaAppDevice)nv.AppDevice;
-            var lInterface = (LcaInterface)appDevice.Interface;
-            var functionBlocks = (LcaLonMarkObjects)lInterface.LonMarkObjects;
-            var fb = (LcaLonMarkObject)functionBlocks.ItemByIndex(nv.LonMarkObjectNumber);
-            var fbName = fb.Name;
-            return fb;
+            var functionBlocks = (LcaLonMarkObjects)appDevice.Interface.LonMarkObjects;
+            return (LcaLonMarkObject)functionBlocks.ItemByIndex(nv.LonMarkObjectNumber);
         }
 
         bool isNvBound(LcaNetworkVariable nv) {

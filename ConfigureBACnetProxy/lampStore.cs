@@ -60,14 +60,12 @@ namespace ConfigureBACnetProxy
         {
             XNamespace ns = "http://tempuri.org/DataSetEntities.xsd";
             XDocument doc = XDocument.Load(fileName);
-            var lamps =
+            return
                 from i in doc.Descendants(ns + "dtInsert")
                 where i.Element(ns + "layer")?.Value == "LIGHTS"
                 let d = new { i, modName = i.Element(ns + "ModName")?.Value ?? "" }
                 where modulePresent(d.modName)
-                let ll = (fbName: $"{d.modName}.{d.i.Element(ns + "FuncName")?.Value}", sa: toSA(d.i.Element(ns + "att1")?.Value))
-                select ll;
-            return lamps;
+                select (fbName: $"{d.modName}.{d.i.Element(ns + "FuncName")?.Value}", sa: toSA(d.i.Element(ns + "att1")?.Value));
         }
         internal static byte? toSA(string saStr) =>
             saStr == null || saStr == "SA_PENDING" || !saStr.StartsWith("SA_") ? null : (byte?)byte.Parse(saStr.Substring(3));
@@ -96,8 +94,7 @@ namespace ConfigureBACnetProxy
         bool nvPresent(string module, string fb, string nv)
         {
             var app = GetAppDevice(module);
-            var dev = (LcaObjectServerLib.LcaInterface)app.Interface;
-            var fbs = (LcaObjectServerLib.LcaLonMarkObjects)dev.LonMarkObjects;
+            var fbs = (LcaObjectServerLib.LcaLonMarkObjects)app.Interface.LonMarkObjects;
             var fbo = (LcaObjectServerLib.LcaLonMarkObject)fbs[fb];
             var nvs = (LcaObjectServerLib.LcaNetworkVariables)fbo.NetworkVariables;
             try
