@@ -510,7 +510,7 @@ namespace ConfigureBACnetProxy {
         }
 
 
-        string quote(string s)
+        static string quote(string s)
             => s.Contains('"') || s.Contains(',')
                 ? '"' + s.Replace("\"", "\"\"") + '"'
                 : s;
@@ -705,11 +705,6 @@ namespace ConfigureBACnetProxy {
                 if (!fieldMap.TryGetValue(columnName, out var index)) return;
                 line[index] = quoted ? quote(value) : value;
             }
-
-            string quote(string s)
-                => s.Contains('"') || s.Contains(',')
-                    ? '"' + s.Replace("\"", "\"\"") + '"'
-                    : s;
 
             internal string Render() => string.Join(",", line) + Environment.NewLine;
         }
